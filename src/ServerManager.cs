@@ -52,19 +52,19 @@ public class ServerManager : NetworkBehaviour
     [Command]
     public void CmdOldDisp()
     {
-        CallCmdNewDisp();
+        CmdNewDisp();
     }
 
     [Command]
     public void CmdNewDisp()
     {
-        CallCmdDispDiceRollNow();
+        CmdDispDiceRollNow();
     }
 
     [Command]
     public void CmdDispDiceRollNow()
     {
-        CallRpcDispDiceRoll();
+        RpcDispDiceRoll();
     }
 
     /// <summary>
@@ -211,11 +211,11 @@ public class ServerManager : NetworkBehaviour
     {
         // Must run before the turn is assigned so that currentPlayerNETID equals
         // lastPlayedPlayerNETID and the rotation advances.
-        CallCmdStartTurn();
+        CmdStartTurn();
         CmdAssignPlayerTurn();
 
-        NetworkServer.FindLocalObject(currentPlayerNETID).GetComponent<PlayerManager>().CallRpclocalPlayerBeginTurn();
-        ClientScene.FindLocalObject(currentPlayerNETID).GetComponent<PlayerManager>().CallRpclocalPlayerBeginTurn();
+        NetworkServer.FindLocalObject(currentPlayerNETID).GetComponent<PlayerManager>().RpclocalPlayerBeginTurn();
+        ClientScene.FindLocalObject(currentPlayerNETID).GetComponent<PlayerManager>().RpclocalPlayerBeginTurn();
     }
 
     [Command]
@@ -224,7 +224,7 @@ public class ServerManager : NetworkBehaviour
         // Authority is granted to the calling client only around the inner command and removed
         // straight after.
         gameObject.GetComponent<NetworkIdentity>().AssignClientAuthority(connectionToClient);
-        CallCmdChangePlayerTex();
+        CmdChangePlayerTex();
         gameObject.GetComponent<NetworkIdentity>().RemoveClientAuthority(connectionToClient);
     }
 
@@ -238,14 +238,14 @@ public class ServerManager : NetworkBehaviour
             // texture instead of one.
             if (albedoTexArray.Length >= players.Length)
             {
-                NetworkServer.FindLocalObject(players[plcount].GetComponent<NetworkIdentity>().netId).GetComponent<PlayerManager>().CallRpcChangeShirtColor();
-                ClientScene.FindLocalObject(players[plcount].GetComponent<NetworkIdentity>().netId).GetComponent<PlayerManager>().CallRpcChangeShirtColor();
+                NetworkServer.FindLocalObject(players[plcount].GetComponent<NetworkIdentity>().netId).GetComponent<PlayerManager>().RpcChangeShirtColor();
+                ClientScene.FindLocalObject(players[plcount].GetComponent<NetworkIdentity>().netId).GetComponent<PlayerManager>().RpcChangeShirtColor();
             }else
             {
                 for (int texCount = 0; texCount < albedoTexArray.Length; texCount++)
                 {
-                    NetworkServer.FindLocalObject(players[plcount].GetComponent<NetworkIdentity>().netId).GetComponent<PlayerManager>().CallRpcChangeShirtColor();
-                    ClientScene.FindLocalObject(players[plcount].GetComponent<NetworkIdentity>().netId).GetComponent<PlayerManager>().CallRpcChangeShirtColor();
+                    NetworkServer.FindLocalObject(players[plcount].GetComponent<NetworkIdentity>().netId).GetComponent<PlayerManager>().RpcChangeShirtColor();
+                    ClientScene.FindLocalObject(players[plcount].GetComponent<NetworkIdentity>().netId).GetComponent<PlayerManager>().RpcChangeShirtColor();
                 }
             }
         }
