@@ -5,7 +5,6 @@ using UnityEngine;
 public class EasyTween : MonoBehaviour
 {
     public RectTransform rectTransform;
-    public float duration = 0.5f;
     bool open;
 
     public void OpenCloseObjectAnimation()
@@ -16,6 +15,6 @@ public class EasyTween : MonoBehaviour
             rectTransform.gameObject.SetActive(true);
             rectTransform.localScale = Vector3.zero;
         }
-        LeanTween.scale(rectTransform, open ? Vector3.one : Vector3.zero, duration);
+        LeanTween.scale(rectTransform, open ? Vector3.one : Vector3.zero, 0.5f);
     }
 }

@@ -12,12 +12,12 @@ namespace UnityEngine
 {
     public static class Engine
     {
-        public const float deltaTime = 0.02f;
+        internal const float deltaTime = 0.02f;
         public static readonly Dictionary<string, Action> scenes = new Dictionary<string, Action>();
         public static Action<string> Reported;
         public static bool quit;
-        public static int frame;
-        public static float time;
+        internal static int frame;
+        internal static float time;
 
         internal static readonly List<GameObject> objects = new List<GameObject>();
         internal static readonly List<Coroutine> coroutines = new List<Coroutine>();
@@ -47,7 +47,7 @@ namespace UnityEngine
             UnityEngine.Networking.NetworkServer.Shutdown();
         }
 
-        public static void Report(string what)
+        internal static void Report(string what)
         {
             if (!loading && Reported != null)
             {

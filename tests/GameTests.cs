@@ -18,7 +18,7 @@ public class GameTests
         return Engine.Named(name).GetComponent<CanvasGroup>();
     }
 
-    static string Texture(GameObject go)
+    static string TextureName(GameObject go)
     {
         return go.GetComponent<Renderer>().material.mainTexture.name;
     }
@@ -31,7 +31,7 @@ public class GameTests
         Assert.False(Play.Active("BackgroundPanel"));
         Assert.True(Play.Player().playerTurn);
         Assert.Equal(RollDice, Play.Text("RollDiceBtnTxt"));
-        Assert.Equal("Shirt1", Texture(Engine.Named("ShirtPantMesh")));
+        Assert.Equal("Shirt1", TextureName(Engine.Named("ShirtPantMesh")));
         Assert.Contains("_EmisColor RGBA(0.000, 0.784, 1.000", Engine.Named("PosMarkSys1").GetComponent<Renderer>().material.ToString());
     }
 
@@ -48,7 +48,7 @@ public class GameTests
         Assert.InRange(rolled, 2, 5);
         Assert.Equal("You have rolled : " + rolled, Play.Text("YouHaveRollTxt"));
         Assert.Equal("Player 1 Last Roll : " + rolled, Play.Text("Plr1Txt"));
-        Assert.Equal("DiceFace" + rolled, Texture(Engine.Named("DiceObj")));
+        Assert.Equal("DiceFace" + rolled, TextureName(Engine.Named("DiceObj")));
         Assert.False(Clickable("RollDiceBtn"));
         Engine.Run(6);
         Assert.Equal(8 + rolled, player.currentPos);
@@ -184,7 +184,7 @@ public class GameTests
         Assert.Equal("Player 1 Last Roll : " + rolled, Play.Text("Plr1Txt"));
         Assert.Equal("Player 2 Last Roll : 0", Play.Text("Plr2Txt"));
         Assert.Equal(new[] { true, true, false, false }, Enumerable.Range(1, 4).Select(i => Play.Active("Plr" + i + "Txt")));
-        Assert.Equal(new[] { "Shirt1", "Shirt2" }, GameObject.FindGameObjectsWithTag("ShirtPantMesh").Select(Texture));
+        Assert.Equal(new[] { "Shirt1", "Shirt2" }, GameObject.FindGameObjectsWithTag("ShirtPantMesh").Select(TextureName));
 
         second.CmdCallEndTurn();
         Engine.Run(0.1f);
