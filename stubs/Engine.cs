@@ -209,7 +209,20 @@ namespace UnityEngine
             }
         }
 
+        static readonly Dictionary<(Type, string), MethodInfo> methods = new Dictionary<(Type, string), MethodInfo>();
+
+        /// <summary>The named parameterless method of any access, looked up once a type.</summary>
         internal static MethodInfo Method(Type type, string name)
+        {
+            MethodInfo found;
+            if (!methods.TryGetValue((type, name), out found))
+            {
+                methods[(type, name)] = found = Lookup(type, name);
+            }
+            return found;
+        }
+
+        static MethodInfo Lookup(Type type, string name)
         {
             for (; type != null; type = type.BaseType)
             {

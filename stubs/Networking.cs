@@ -163,7 +163,7 @@ namespace UnityEngine.Networking
 
         public static GameObject FindLocalObject(NetworkInstanceId netId)
         {
-            return Engine.objects.FirstOrDefault(o => o.GetComponent<NetworkIdentity>() != null && o.GetComponent<NetworkIdentity>().netId == netId);
+            return Spawned(i => i.netId == netId).FirstOrDefault();
         }
 
         public static bool AddPlayerForConnection(NetworkConnection conn, GameObject player, short playerControllerId)
@@ -180,10 +180,15 @@ namespace UnityEngine.Networking
 
         public static void DestroyPlayersForConnection(NetworkConnection conn)
         {
-            foreach (GameObject player in Engine.objects.Where(o => conn != null && o.GetComponent<NetworkIdentity>() != null && o.GetComponent<NetworkIdentity>().connectionToClient == conn).ToArray())
+            foreach (GameObject player in Spawned(i => conn != null && i.connectionToClient == conn))
             {
                 Object.Destroy(player);
             }
+        }
+
+        static GameObject[] Spawned(Func<NetworkIdentity, bool> match)
+        {
+            return Engine.objects.Where(o => o.GetComponent<NetworkIdentity>() != null && match(o.GetComponent<NetworkIdentity>())).ToArray();
         }
 
         public static void Shutdown()
