@@ -6,9 +6,13 @@ public class ActivateOnEnable : MonoBehaviour {
 	public EasyTween EasyTweenStart;
 
 
-	IEnumerator Start ()
+	void OnEnable ()
 	{
-		// Start runs once, so enabling the object again does not replay the tween.
+		StartCoroutine(Activate());
+	}
+
+	IEnumerator Activate ()
+	{
 		yield return new WaitForEndOfFrame();
 		EasyTweenStart.OpenCloseObjectAnimation();
 	}

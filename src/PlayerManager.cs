@@ -91,7 +91,7 @@ public class PlayerManager : NetworkBehaviour
     
     private DiceRoll playerDice;
     
-    private bool inLadderTile, inSnakeTile;
+    private bool inLadderTile, inSnakeTile, inWonTile;
     
     private Transform[] target = new Transform[3];
 
@@ -549,7 +549,15 @@ public class PlayerManager : NetworkBehaviour
 	[Command]
 	void CmdSendDiceRoll(int diceRoll)
 	{
+		diceRollVal = diceRoll;
 		RpcSendDiceRoll(diceRoll);
+	}
+
+	// SyncVars are synced from the server only, so a client's position is set there too.
+	[Command]
+	void CmdSetCurrentPos(int pos)
+	{
+		currentPos = pos;
 	}
 	
 	[ClientRpc]
@@ -750,7 +758,8 @@ public class PlayerManager : NetworkBehaviour
             {
                 rollDiceButton.interactable = false;
                 rollDiceText.text = "You Won!!!";
-                CmdCallEndTurn();
+                // The turn is passed on once, on the first frame on tile 99.
+                if (!inWonTile) CmdCallEndTurn();
             }
         }
         
@@ -796,10 +805,11 @@ public class PlayerManager : NetworkBehaviour
                 StartCoroutine(SnakeTile(currentPos));
             }
         }
-        else if (currentPos == 99)      // Game is WON, 1. The player who is in 99 won the game,
+        else if (currentPos == 99 && !inWonTile)      // Game is WON, 1. The player who is in 99 won the game,
         {
-            // Tile 99 is the winning tile. The dance stops at 10 seconds, the win prompt is shown
-            // at 10 seconds, and this component is disabled at 13.5 seconds, which stops Update.
+            // Tile 99 is the winning tile, handled once. The dance stops at 10 seconds, the win
+            // prompt is shown at 10 seconds, and this component is disabled at 13.5 seconds.
+            inWonTile = true;
             playAnimationGamewon();
             Invoke("stopAnimationGamesWon", 10f);
 
@@ -940,6 +950,7 @@ public class PlayerManager : NetworkBehaviour
 		// after the jump and the roll button can come back.
 		targetPos = dest;
 		currentPos = dest;
+		CmdSetCurrentPos(dest);
 
         // The second poof plays at the destination, and the animation follows it. Both multicast
         // delegates were trimmed by Update before this ran.
@@ -1191,6 +1202,7 @@ public class PlayerManager : NetworkBehaviour
                 }
 
                 currentPos = targetPos;
+                CmdSetCurrentPos(targetPos);
                 yield break;
 
             }
@@ -1205,6 +1217,7 @@ public class PlayerManager : NetworkBehaviour
                     yield return StartCoroutine(endTurn());
                 }
                 currentPos = targetPos;
+                CmdSetCurrentPos(targetPos);
                 yield break;
                 
             }

@@ -131,9 +131,9 @@ public class ServerManager : NetworkBehaviour
         // as if there associated server side instance can be done from this local use of server side instance of theirs.
 
         players = GameObject.FindGameObjectsWithTag("Player");
-        // Loop bound is the connection count, not players.Length; localPlayers must already be
-        // allocated and large enough.
-        for (int plNoCt = 0; plNoCt < Network.connections.Length; plNoCt++)
+        // One server side instance for each player found.
+        localPlayers = new GameObject[players.Length];
+        for (int plNoCt = 0; plNoCt < players.Length; plNoCt++)
         {
             localPlayers[plNoCt] = NetworkServer.FindLocalObject(players[plNoCt].GetComponent<NetworkIdentity>().netId);
         }
@@ -161,7 +161,8 @@ public class ServerManager : NetworkBehaviour
         // Players are looked up again every frame, so indices follow the order returned by the tag
         // search.
         players = GameObject.FindGameObjectsWithTag("Player");
-        for (int plNoCt = 0; plNoCt < Network.connections.Length; plNoCt++)
+        localPlayers = new GameObject[players.Length];
+        for (int plNoCt = 0; plNoCt < players.Length; plNoCt++)
         {
             localPlayers[plNoCt] = NetworkServer.FindLocalObject(players[plNoCt].GetComponent<NetworkIdentity>().netId);
         }

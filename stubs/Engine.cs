@@ -1,6 +1,7 @@
 // Stand-in for the Unity engine's player loop (not the engine): one process runs the scenes that the
-// console program registers, the life cycle (Awake, Start, Update), coroutines, Invoke, deferred scene
-// loading and clicks, and reports through Engine.Reported all that a player would see or hear.
+// console program registers, the life cycle (Awake, OnEnable, Start, Update), coroutines, Invoke,
+// deferred scene loading and clicks, and reports through Engine.Reported all that a player would see
+// or hear.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -198,14 +199,40 @@ namespace UnityEngine
             {
                 return;
             }
-            foreach (Behaviour b in go.components.OfType<Behaviour>().Where(b => !b.awoken).ToArray())
+            foreach (Behaviour b in go.components.OfType<Behaviour>().ToArray())
             {
-                b.awoken = true;
-                Call(b, "Awake");
+                if (!b.awoken)
+                {
+                    b.awoken = true;
+                    Call(b, "Awake");
+                }
+                Enable(b);
             }
             foreach (Transform child in go.transform.children.ToArray())
             {
                 Awaken(child.gameObject);
+            }
+        }
+
+        /// <summary>OnEnable, once each time an awoken behaviour becomes enabled and active.</summary>
+        internal static void Enable(Behaviour b)
+        {
+            if (b.enabled && !b.onEnabled)
+            {
+                b.onEnabled = true;
+                Call(b, "OnEnable");
+            }
+        }
+
+        internal static void Disable(GameObject go)
+        {
+            foreach (Behaviour b in go.components.OfType<Behaviour>())
+            {
+                b.onEnabled = false;
+            }
+            foreach (Transform child in go.transform.children)
+            {
+                Disable(child.gameObject);
             }
         }
 

@@ -181,6 +181,10 @@ namespace UnityEngine
             {
                 Engine.Awaken(this);
             }
+            else if (!value)
+            {
+                Engine.Disable(this);
+            }
         }
 
         public T AddComponent<T>() where T : Component, new()
@@ -322,7 +326,7 @@ namespace UnityEngine
     public class Behaviour : Component
     {
         bool isEnabled = true;
-        internal bool awoken, started;
+        internal bool awoken, started, onEnabled;
 
         public bool enabled
         {
@@ -334,6 +338,11 @@ namespace UnityEngine
                     return;
                 }
                 isEnabled = value;
+                onEnabled = onEnabled && value;
+                if (value && awoken && gameObject.activeInHierarchy)
+                {
+                    Engine.Enable(this);
+                }
                 if (this is Canvas || this is Renderer)
                 {
                     Engine.Report(name + (value ? " shown" : " hidden"));

@@ -1,6 +1,7 @@
 using System.Collections.Generic;
 using System.Linq;
 using UnityEngine;
+using UnityEngine.Networking;
 using UnityEngine.UI;
 using Xunit;
 
@@ -113,7 +114,7 @@ public class GameTests
     }
 
     [Fact]
-    public void WinnerDancesThenTheWinPromptCountsDownAndTheGameQuits()
+    public void WinnerDancesThenTheWinPromptShowsOnceAndTheGameQuits()
     {
         Play play = Play.SinglePlayer();
         CanvasGroup prompt = Group("PlrWinGrp");
@@ -129,7 +130,9 @@ public class GameTests
         Assert.Equal(1, prompt.alpha);
         Assert.Equal("Congratulations!, Player 1 Has won the Game!!!", Play.Text("PlrWonTxt"));
         Assert.StartsWith("Quitting Game in 9 Seconds...", Play.Text("PlrWonRstrtSecsTxt"));
-        Engine.Run(8.5f);
+        Engine.Run(4);
+        Assert.Equal(10 - Time.deltaTime, Play.Player().RstGamcounter);
+        Engine.Run(4.5f);
         Assert.False(Engine.quit);
         Engine.Run(1.5f);
         Assert.True(Engine.quit);
@@ -191,6 +194,20 @@ public class GameTests
 
         Assert.True(first.playerTurn);
         Assert.Equal(RollDice, Play.Text("RollDiceBtnTxt"));
+    }
+
+    [Fact]
+    public void WinnerPassesTheTurnOnce()
+    {
+        Play.TwoPlayers(1);
+        ServerManager server = GameObject.FindGameObjectWithTag("ServerAuth").GetComponent<ServerManager>();
+        NetworkInstanceId second = Play.Player(1).GetComponent<NetworkIdentity>().netId;
+
+        Play.Place(Play.Player(0), 99);
+        Engine.Step();
+        Engine.Step();
+
+        Assert.Equal(second, server.currentPlayerNETID);
     }
 
     [Fact]

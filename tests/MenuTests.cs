@@ -90,7 +90,7 @@ public class MenuTests
     }
 
     [Fact]
-    public void TitleBouncesToItsPlaceAndThePanelOpensOnce()
+    public void TitleBouncesToItsPlaceAndThePanelTweensOnEachEnable()
     {
         Play play = new Play();
         Transform title = Engine.Named("Title").transform;
@@ -102,5 +102,10 @@ public class MenuTests
         Assert.Equal((0f, 60f, 0f), (title.localPosition.x, title.localPosition.y, title.localPosition.z));
         Assert.Equal(1, Engine.Named("MenuPanel").transform.localScale.x);
         Assert.Equal(1, play.Count("MenuPanel shown"));
+
+        Engine.Named("Menu").SetActive(false);
+        Engine.Named("Menu").SetActive(true);
+        Engine.Run(0.1f);
+        Assert.NotEqual(1, Engine.Named("MenuPanel").transform.localScale.x);
     }
 }
