@@ -16,7 +16,7 @@ public class PlayerManager : NetworkBehaviour
     public bool playerTurn;
     private bool activateButton;
     public bool singlePlayer;
-    private ServerManager playerUniqueId;
+    private ServerManager serverManager;
     GameObject[] shirtPantMesh;
     Renderer shirtPantRend;
     Texture[] albedoTexArray;
@@ -186,9 +186,9 @@ public class PlayerManager : NetworkBehaviour
 
         targets = gameManager.targets;
         
-        playerUniqueId = GameObject.FindGameObjectWithTag("ServerAuth").GetComponent<ServerManager>();
+        serverManager = GameObject.FindGameObjectWithTag("ServerAuth").GetComponent<ServerManager>();
         
-        albedoTexArray = playerUniqueId.albedoTexArray;
+        albedoTexArray = serverManager.albedoTexArray;
         
         guiController = GameObject.FindGameObjectWithTag("GUIController").GetComponent<GUIController>();
 
@@ -264,7 +264,7 @@ public class PlayerManager : NetworkBehaviour
     IEnumerator StartFunctions()
     {
         // This wait must stay longer than the 2 second wait in AwakeInitializations. Everything
-        // used below, such as guiController, PlrGamWinPrompt and playerUniqueId, is looked up
+        // used below, such as guiController, PlrGamWinPrompt and serverManager, is looked up
         // there.
         yield return new WaitForSeconds(2.5f);
 
@@ -296,7 +296,7 @@ public class PlayerManager : NetworkBehaviour
         if (isServer)
         {
             // Only the host sets up the shared ServerManager state.
-            playerUniqueId.CmdInitializeOnStart();
+            serverManager.CmdInitializeOnStart();
         }
 
 		if(GameObject.FindGameObjectWithTag("BackgroundPanel") != null && GameObject.FindGameObjectWithTag("BackgroundPanel").activeInHierarchy) GameObject.FindGameObjectWithTag("BackgroundPanel").SetActive(false);
@@ -306,7 +306,7 @@ public class PlayerManager : NetworkBehaviour
         // client.
         if(isLocalPlayer) CmdCallChgPlrTex();
 
-        // The colour index is the player's slot in playerUniqueId.players. Only four colours
+        // The colour index is the player's slot in serverManager.players. Only four colours
         // exist, so the loop below supports at most four players and needs that many PosMarkSys
         // objects.
         movPosPartColors = new Color32[4] { new Color32(0, 200, 255, 1), new Color32(255, 0, 0, 1), new Color(255, 255, 0, 1), new Color(0, 255, 0, 1) };
@@ -315,9 +315,9 @@ public class PlayerManager : NetworkBehaviour
 
         // Set the Color of movPosParticles Depending on 4 players, Here '4' is the Number of Global Arrays of the Numer of THEMES
         // Where there are 4 colors for bulbs
-        if (playerUniqueId != null)
+        if (serverManager != null)
         {
-            for (int i = 0; i < playerUniqueId.players.Length; i++)
+            for (int i = 0; i < serverManager.players.Length; i++)
             {
                 movPosParticles[i].GetComponent<ParticleSystemRenderer>().material.SetColor("_EmisColor", movPosPartColors[i]);
             }
@@ -429,13 +429,13 @@ public class PlayerManager : NetworkBehaviour
     [Command]
     public void CmdDisplayRoll()
     {
-        playerUniqueId.CmdNewDisp();
+        serverManager.CmdNewDisp();
     }
     
     [Command]
     public void CmdCallEndTurn()
     {
-        playerUniqueId.CmdEndTurn();
+        serverManager.CmdEndTurn();
     }
     
 
@@ -443,19 +443,19 @@ public class PlayerManager : NetworkBehaviour
 	[Command]
 	public void CmdCallChgPlrTex()
     {
-        playerUniqueId.CmdChangePlayerTex();
+        serverManager.CmdChangePlayerTex();
 	}
 	
 	[ClientRpc]
 	public void RpcChangeShirtColor()
 	{
-        if(playerUniqueId != null)
+        if(serverManager != null)
         {
-		    for(int i=0; i<playerUniqueId.players.Length; i++)
+		    for(int i=0; i<serverManager.players.Length; i++)
 			{
 				// The texture is chosen by the player's slot in the server's list. albedoTexArray
 				// must hold at least as many textures as there are players.
-				if(playerUniqueId.players[i].GetComponent<NetworkIdentity>().netId == gameObject.GetComponent<NetworkIdentity>().netId)
+				if(serverManager.players[i].GetComponent<NetworkIdentity>().netId == gameObject.GetComponent<NetworkIdentity>().netId)
 				{
 					for(int j=0; j<shirtPantMesh.Length; j++)
 					{
@@ -563,12 +563,12 @@ public class PlayerManager : NetworkBehaviour
 	[ClientRpc]
 	void RpcSendDiceRoll(int diceRoll)
 	{
-		for(int i=0; i<playerUniqueId.players.Length; i++)
+		for(int i=0; i<serverManager.players.Length; i++)
 		{
-			if(playerUniqueId.players[i].GetComponent<NetworkIdentity>().netId == GetComponent<NetworkIdentity>().netId)
+			if(serverManager.players[i].GetComponent<NetworkIdentity>().netId == GetComponent<NetworkIdentity>().netId)
 			{
-				// playerRolls shares its indexing with playerUniqueId.players.
-				playerUniqueId.playerRolls[i] = diceRoll;
+				// playerRolls shares its indexing with serverManager.players.
+				serverManager.playerRolls[i] = diceRoll;
 			}
 		}
 	}
@@ -1137,13 +1137,13 @@ public class PlayerManager : NetworkBehaviour
 
     public void StopFootstepSound()
     {
-        if (playerUniqueId != null)
+        if (serverManager != null)
         {
-            for (int i = 0; i < playerUniqueId.players.Length; i++)
+            for (int i = 0; i < serverManager.players.Length; i++)
             {
                 // The local footstep sound stops as soon as any player in the list has reached its
                 // target tile.
-                if (playerUniqueId.players[i].GetComponent<PlayerManager>().currentPos == playerUniqueId.players[i].GetComponent<PlayerManager>().targetPos)
+                if (serverManager.players[i].GetComponent<PlayerManager>().currentPos == serverManager.players[i].GetComponent<PlayerManager>().targetPos)
                 {
                     lclPlrAudSrc.Stop();
                 }
