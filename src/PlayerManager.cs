@@ -490,7 +490,7 @@ public class PlayerManager : NetworkBehaviour
     {
         playerTurn = false;
 
-        int plrOne = 0;
+        int winnerNumber = 0;
 
         PlrGamWinPrompt.alpha = 1;
         PlrGamWinPrompt.interactable = true;
@@ -501,12 +501,12 @@ public class PlayerManager : NetworkBehaviour
             // nobody is on tile 99.
             if (players[i].GetComponent<PlayerManager>().currentPos == 99)
             {
-                plrOne = i+1;
+                winnerNumber = i+1;
                 break;
             }
         }
         
-        PlrGamWinTxt.text = "Congratulations!, Player " + plrOne + " Has won the Game!!!";
+        PlrGamWinTxt.text = "Congratulations!, Player " + winnerNumber + " Has won the Game!!!";
 
         StartCoroutine(RstrtGamCntDwn());
         
