@@ -126,7 +126,7 @@ public class ServerManager : NetworkBehaviour
     public void CmdInitializeOnStart()
     {
         // At the beginning of the game we set the list of current players and there respecitve server side repesentation for aiding the whole server variable
-        // Managing to the server and Manipulating the players have to go through just one class "ServerManaging".
+        // Managing to the server and Manipulating the players have to go through just one class "ServerManager".
         // then we assign the local use of players as we will be carrying them to the clients for this whole management and clients will be able to act normally
         // as if there associated server side instance can be done from this local use of server side instance of theirs.
 
