@@ -141,7 +141,7 @@ public class ServerManager : NetworkBehaviour
         // The first player found takes the first turn; marking the last player as last played
         // makes the rotation wrap to index 0 next.
         currentPlayerNETID = players[0].GetComponent<NetworkIdentity>().netId;
-        lastPlayedPlayerNETID = players[(players.Length) - 1].GetComponent<NetworkIdentity>().netId;
+        lastPlayedPlayerNETID = players[players.Length - 1].GetComponent<NetworkIdentity>().netId;
         NetworkServer.FindLocalObject(currentPlayerNETID).GetComponent<PlayerManager>().BeginTurn();
     }
 
@@ -188,13 +188,13 @@ public class ServerManager : NetworkBehaviour
 
         if (currentPlayerNETID == lastPlayedPlayerNETID)
         {
-            if ((lastPlayedPlayerNo + 1) < players.Length)
+            if (lastPlayedPlayerNo + 1 < players.Length)
             {
-                currentPlayerNETID = players[(lastPlayedPlayerNo + 1)].GetComponent<NetworkIdentity>().netId;
+                currentPlayerNETID = players[lastPlayedPlayerNo + 1].GetComponent<NetworkIdentity>().netId;
             }
             else
             {
-                currentPlayerNETID = players[(0)].GetComponent<NetworkIdentity>().netId;
+                currentPlayerNETID = players[0].GetComponent<NetworkIdentity>().netId;
             }
         }
     }
