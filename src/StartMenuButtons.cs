@@ -188,11 +188,8 @@ public class StartMenuButtons : NetworkBehaviour {
 
 	public override bool OnSerialize (NetworkWriter writer, bool forceAll)
 	{
-		// new bool() is false, so this always reports no change and writes nothing.
-		var result = new bool ();
-
-
-		return result;
+		// Always reports no change and writes nothing.
+		return false;
 	}
 
 
