@@ -62,7 +62,7 @@ public class RollDiceEffect : MonoBehaviour
                 Random.Range(880f, 1890f), 1.5f);
         // The one-second delay lets the grow tween finish before this one shrinks the dice back to
         // zero.
-        LeanTween.scale(DiceRect, new Vector3(0, 0, 0), 0.5f).setDelay(1f).setEase(LeanTweenType.easeOutExpo);
+        LeanTween.scale(DiceRect, Vector3.zero, 0.5f).setDelay(1f).setEase(LeanTweenType.easeOutExpo);
         // The string names must match the method names exactly, since Invoke looks them up by
         // name.
         Invoke("DiceRollAudio", 1.5f);
