@@ -771,7 +771,6 @@ public class PlayerManager : NetworkBehaviour
             guiController.buttonPressed = false;
 			playerTurn = false;
             
-            // Method 1
             StartCoroutine(RollDice());
         }
         
