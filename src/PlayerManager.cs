@@ -514,20 +514,23 @@ public class PlayerManager : NetworkBehaviour
 
     IEnumerator RstrtGamCntDwn()
     {
-        for(int i=0; i< players.Length; i++)
-        {
-            // Each player's counter goes down by one frame's delta. The quit itself is scheduled
-            // by the Invoke below.
-            players[i].GetComponent<PlayerManager>().RstGamcounter -= Time.deltaTime;
-        }
-
-
-        PlrRstTimerTxt.text = "Quitting Game in "+ (int)RstGamcounter +" Seconds...\nPlease Take a break for a few mins, and stay healthy :)";
-
         // After 10 seconds every client takes the same exit path as pressing "Yes".
         Invoke("yesButtonClicked", 10f);
 
-        yield return null;
+        while (RstGamcounter > 0)
+        {
+            for(int i=0; i< players.Length; i++)
+            {
+                // Each frame, each player's counter goes down by that frame's delta. The quit
+                // itself is scheduled by the Invoke above.
+                players[i].GetComponent<PlayerManager>().RstGamcounter -= Time.deltaTime;
+            }
+
+
+            PlrRstTimerTxt.text = "Quitting Game in "+ (int)RstGamcounter +" Seconds...\nPlease Take a break for a few mins, and stay healthy :)";
+
+            yield return null;
+        }
 
     }
 

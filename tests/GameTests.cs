@@ -131,7 +131,7 @@ public class GameTests
         Assert.Equal("Congratulations!, Player 1 Has won the Game!!!", Play.Text("PlrWonTxt"));
         Assert.StartsWith("Quitting Game in 9 Seconds...", Play.Text("PlrWonRstrtSecsTxt"));
         Engine.Run(4);
-        Assert.Equal(10 - Time.deltaTime, Play.Player().RstGamcounter);
+        Assert.StartsWith("Quitting Game in 5 Seconds...", Play.Text("PlrWonRstrtSecsTxt"));
         Engine.Run(4.5f);
         Assert.False(Engine.quit);
         Engine.Run(1.5f);
